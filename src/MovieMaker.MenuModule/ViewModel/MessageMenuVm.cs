@@ -1,0 +1,96 @@
+using GalaSoft.MvvmLight;
+using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.Messaging;
+using MovieMaker.DependencyInjection;
+using MovieMaker.Infrastructure.Interfaces;
+using MovieMaker.MenuModule.View;
+using MovieMaker.Models.DTO.WebMessageService;
+using MovieMaker.Models.Model;
+using MovieMaker.UICommon.ITF;
+using System;
+using System.Windows;
+using System.Windows.Input;
+
+namespace MovieMaker.MenuModule.ViewModel
+{
+    public class MessageMenuVm : ViewModelBase
+    {
+        private WebMessageDto _webMessageDto;
+
+        public ICommand ShowMessageCmd => new RelayCommand(ShowMessageCmdHandler);
+
+        public MessageMenuVm()
+        {
+            Messenger.Default.Register<object>(this, EnumType.MessageTokenType.WebMessageChanged, CheckMessageChanged);
+        }
+
+        private void CheckMessageChanged(object obj)
+        {
+            var userConfig = Application.Current.GetService<IUserConfig>();
+            var versionMark = userConfig.Get<string>("MessageVersion");
+            if (!string.IsNullOrEmpty(versionMark))
+                return;
+            var response = Service.WebMessageService.GetWebMessage();
+            if (!response.IsSuccess ||
+                response.Data is not WebMessageDto webMessageDto)
+                return;
+            if (webMessageDto.Version == versionMark)
+                return;
+            _webMessageDto = webMessageDto;
+            userConfig.Set("MessageVersion", webMessageDto.Version);
+            ShowMessageCmdHandler();
+        }
+
+
+        private void ShowMessageCmdHandler()
+        {
+            if (_webMessageDto == null)
+            {
+                var response = Service.WebMessageService.GetWebMessage();
+                if (!response.IsSuccess)
+                {
+                    _webMessageDto = new WebMessageDto
+                    {
+                        Title = "Failed to load. Please check your internet connection."
+                    };
+                }
+                else
+                {
+                    if (response.Data is WebMessageDto webMessageDto)
+                        _webMessageDto = webMessageDto;
+                }
+            }
+
+            if (_webMessageDto == null)
+                return;
+            var view = new MessageWindowView
+            {
+                Owner = Application.Current.MainWindow,
+                DataContext = new MessageWindowVm(_webMessageDto)
+            };
+            if (Application.Current.MainWindow != null)
+            {
+                var main = Application.Current.MainWindow;
+                var point = main.PointToScreen(new Point(0, 0));
+                if (main.WindowState == WindowState.Maximized)
+                {
+                    var top = point.Y + 46;
+                    view.Top = top;
+                }
+                else
+                {
+                    var top = point.Y + 40;
+                    view.Top = top;
+                }
+
+                var left = point.X + main.ActualWidth - 127 - view.Width;
+                if (left < 0)
+                    left = 0;
+
+                view.Left = left;
+            }
+
+            Application.Current.GetService<IShowModalBox>().ShowModalBoxAsyncSelfLocation(view);
+        }
+    }
+}
