@@ -1,0 +1,25 @@
+using System;
+
+namespace MovieMaker.Bridge
+{
+    public class Entry
+    {
+        public static Entry Instance { get; } = new Entry();
+
+        public ResponseEntity CallApi(RequestEntity request)
+        {
+            try
+            {
+                return request.Path switch
+                {
+                    "WebResource.GetMessage" => new ResponseEntity { IsSuccess = true, Data = WebResource.GetMessage() },
+                    _ => new ResponseEntity()
+                };
+            }
+            catch (Exception)
+            {
+                return new ResponseEntity();
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MovieMaker.Bridge
+{
+    public class RequestEntity
+    {
+        public string Path { get; set; }
+    }
+}

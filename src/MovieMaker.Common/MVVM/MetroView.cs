@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MovieMaker.MVVM
+{
+    public class MetroView : Window
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.Models.Model
+{
+    public static class EnumType
+    {
+        public enum MessageTokenType
+        {
+            WebMessageChanged
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MovieMaker.UICommon.Infrastructure
+{
+    public interface IModalWindow
+    {
+        bool? Result { get; }
+    }
+}
