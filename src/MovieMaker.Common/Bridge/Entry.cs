@@ -1,5 +1,3 @@
-using System;
-
 namespace MovieMaker.Bridge
 {
     public class Entry
@@ -16,7 +14,7 @@ namespace MovieMaker.Bridge
                     _ => new ResponseEntity()
                 };
             }
-            catch (Exception)
+            catch
             {
                 return new ResponseEntity();
             }
