@@ -28,8 +28,6 @@ namespace MovieMaker.MenuModule.ViewModel
         {
             var userConfig = Application.Current.GetService<IUserConfig>();
             var versionMark = userConfig.Get<string>("MessageVersion");
-            if (!string.IsNullOrEmpty(versionMark))
-                return;
             var response = Service.WebMessageService.GetWebMessage();
             if (!response.IsSuccess ||
                 response.Data is not WebMessageDto webMessageDto)
@@ -44,12 +42,13 @@ namespace MovieMaker.MenuModule.ViewModel
 
         private void ShowMessageCmdHandler()
         {
-            if (_webMessageDto == null)
+            var message = _webMessageDto;
+            if (message == null)
             {
                 var response = Service.WebMessageService.GetWebMessage();
                 if (!response.IsSuccess)
                 {
-                    _webMessageDto = new WebMessageDto
+                    message = new WebMessageDto
                     {
                         Title = "Failed to load. Please check your internet connection."
                     };
@@ -57,16 +56,16 @@ namespace MovieMaker.MenuModule.ViewModel
                 else
                 {
                     if (response.Data is WebMessageDto webMessageDto)
-                        _webMessageDto = webMessageDto;
+                        _webMessageDto = message = webMessageDto;
                 }
             }
 
-            if (_webMessageDto == null)
+            if (message == null)
                 return;
             var view = new MessageWindowView
             {
                 Owner = Application.Current.MainWindow,
-                DataContext = new MessageWindowVm(_webMessageDto)
+                DataContext = new MessageWindowVm(message)
             };
             if (Application.Current.MainWindow != null)
             {
