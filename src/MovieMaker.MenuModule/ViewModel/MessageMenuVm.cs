@@ -73,13 +73,11 @@ namespace MovieMaker.MenuModule.ViewModel
                 var point = main.PointToScreen(new Point(0, 0));
                 if (main.WindowState == WindowState.Maximized)
                 {
-                    var top = point.Y + 46;
-                    view.Top = top;
+                    view.Top = point.Y + 46;
                 }
                 else
                 {
-                    var top = point.Y + 40;
-                    view.Top = top;
+                    view.Top = point.Y + 40;
                 }
 
                 var left = point.X + main.ActualWidth - 127 - view.Width;
